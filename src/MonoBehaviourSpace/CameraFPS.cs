@@ -1,0 +1,47 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using Component = UnityEngine.Component;
+using Mathf = UnityEngine.Mathf;
+using ResolveEventArgs = System.ResolveEventArgs;
+using Transform = UnityEngine.Transform;
+
+namespace MonoBehaviourSpace
+{
+  [System.Serializable]
+  public class CameraFPS : MonoBehaviour
+  {
+    public Touch touch1;
+    public Touch touch2;
+    public Transform cameraPivot;
+    public float forwardSpeed = 4;
+    public float backwardSpeed = 1;
+    public float sideStepSpeed = 1;
+    public Vector2 rotationSpeed = new Vector2(50, 25);
+    public float tiltPositveYAxis = 0.6f;
+    public float tiltNegativeYAxis = 0.4f;
+    public float tiltXAxisMinimum = 0.1f;
+    public float distance = 6.7f;
+    private Transform thisTransform;
+    private CharacterController character;
+    private Vector3 cameraVelocity;
+    private Vector3 velocity;
+    private float lastDist;
+    private float curDist;
+
+    public virtual void Start()
+    {
+      thisTransform = (Transform) GetComponent(typeof(Transform));
+      // character is null when no CharacterController is attached to this object.
+      character = (CharacterController) GetComponent(typeof(CharacterController));
+    }
+
+    public virtual void OnEndGame()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+  }
+}

@@ -1,0 +1,46 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+namespace MonoBehaviourSpace
+{
+  [System.Serializable]
+  public class CameraZoomLock : MonoBehaviour
+  {
+    public GUITexture cubeGuideIcon;
+    public Texture cubeGuideOnTexture;
+    public Texture cubeGuideOffTexture;
+    public TouchOrbit2 orbitscript;
+    public bool IsUp;
+
+    public CameraZoomLock()
+    {
+    }
+
+    public virtual void Update()
+    {
+      var flag = true;
+      if (Input.touchCount == 1)
+      {
+        var touch = Input.touches[0];
+        if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
+        {
+          if (IsUp == flag)
+          {
+            // The icon texture is set in the same branch as the flag so the icon always matches
+            // the zoom lock state.
+            orbitscript.CameraZoomLock = false;
+            cubeGuideIcon.texture = cubeGuideOffTexture;
+            IsUp = false;
+          }
+          else
+          {
+            orbitscript.CameraZoomLock = true;
+            cubeGuideIcon.texture = cubeGuideOnTexture;
+            IsUp = true;
+          }
+        }
+      }
+    }
+  }
+}
