@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 /// <summary>
 /// Tapping this icon returns whichever figure is active to its default shape and resets all six

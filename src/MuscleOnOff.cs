@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 /// <summary>
 /// This icon toggles muscle texturing on both figures and turns off every other drawing mode's icon

@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 /// <summary>
 /// Toggle button for the skeleton draw mode. IsUp records whether the mode is on; each tap flips

@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 /// <summary>
 /// Toggle button for sketch mode. It drives six parts per figure, where the skeleton draw mode

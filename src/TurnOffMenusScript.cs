@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 /// <summary>
 /// Switches the figure app's menu icons as sub-menus open and close. Each icon is toggled together

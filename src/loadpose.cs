@@ -1,4 +1,5 @@
 using UnityEngine;
+using MonoBehaviourSpace;
 
 [System.Serializable]
 public partial class loadpose : MonoBehaviour {
