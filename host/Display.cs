@@ -31,7 +31,7 @@ public static class Display
 		foreach (string mesh in new[] { "Default", "Fat", "Old", "Skinny", "Muscles", "Wood", "SkeletonWood", "CubeGuides", "GestureLines" })
 		{
 			SkinnedMeshRenderer r = figure.transform.Find(mesh).GetComponent<SkinnedMeshRenderer>();
-			if (r.enabled) meshes.Add(mesh + "(" + r.sharedMaterial + (r.sharedMaterial == null ? "" : "/" + Name(r.sharedMaterial.mainTexture)) + ")");
+			if (r.enabled) meshes.Add(mesh + (r.sharedMaterial == null ? "" : "(" + r.sharedMaterial + "/" + Name(r.sharedMaterial.mainTexture) + ")"));
 		}
 		s.AppendLine("figure: " + figure.name + " " + string.Join(" ", meshes) + (scene.Canvas.activeSelf ? " canvas" : "") + (scene.Grid.activeSelf ? " grid" : ""));
 		Camera camera = Camera.main;
@@ -42,7 +42,7 @@ public static class Display
 			string pointer = scene.Pointers[i].activeSelf ? " pointer facing " + scene.Pointers[i].transform.forward : "";
 			s.AppendLine("light" + (i + 1) + ": position " + light.transform.position + " intensity " + light.intensity.ToString("0.##") + " color " + light.color + pointer);
 		}
-		if (scene.Icons["CameraMenuIcon"].GetComponent<AudioSource>().isPlaying) s.AppendLine("sound: shutter played");
+		if (scene.Icons["CameraMenuIcon"].GetComponent<AudioSource>().isPlaying) s.AppendLine("sound: the shutter has played");
 		return s.ToString();
 	}
 

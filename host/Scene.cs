@@ -126,8 +126,6 @@ public sealed class Scene
 	{
 		{ "blackBodyDrawTexture", "blackBodyDrawOn" }, { "skelBodyDrawTexture", "skelBodyDrawOn" },
 		{ "lifedrawingcolorOffTexture", "lifedrawingCOff" }, { "musclemapsOffTexture", "muscleOff" },
-		{ "muscleTexture", "muscleMap" }, { "muscleTextureF", "muscleMapF" },
-		{ "woodTexture", "woodGrain" }, { "woodTextureF", "woodGrainF" },
 		{ "woodModeIconTexture", "cubeGuideWoodOn" },
 	};
 
@@ -392,6 +390,9 @@ public sealed class Scene
 				own["cubeGuideOnTexture"] = Tex(guides[i + 1] + "On");
 				own["cubeGuideOffTexture"] = Tex(guides[i + 1] + "Off");
 			}
+		// Each drawing style has its own skin and wood textures.
+		foreach (string skin in new[] { "muscleTexture", "muscleTextureF", "woodTexture", "woodTextureF" })
+			own[skin] = Tex(type + "." + skin.Replace("Texture", ""));
 		if (type == "GridGuides1") own["GridGuide"] = Grid;
 		if (type == "CubeGuides1" || type == "Gesture")
 		{

@@ -40,7 +40,7 @@ public class LightSource1 : MonoBehaviour
 				GUIAppQuit.enabled = true;
 				
 				
-				IsUp = false;
+				IsUp = true;
 				
 			}
 		}

@@ -38,7 +38,7 @@ public class LightSource2 : MonoBehaviour
 			GUIAppQuit.enabled = true;
 			
 			
-			IsUp = false;
+			IsUp = true;
 			
 		}
 		

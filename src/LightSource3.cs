@@ -38,7 +38,7 @@ public class LightSource3 : MonoBehaviour
 			GUIAppQuit.enabled = true;
 			
 			
-			IsUp = false;
+			IsUp = true;
 			
 		}
 		

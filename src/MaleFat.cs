@@ -113,6 +113,7 @@ public class MaleFat : MonoBehaviour
 		        	MenuMaster.MyWoodOn = false;
 
 					MenuMaster.TurnOnMenusWood();
+					WoodMenuMaster.IsUp = false;
 
 		        }
 

@@ -366,6 +366,7 @@ if (objectToMoveMale.activeSelf == true){
 				cubeGuideWoodIcon.texture = cubeGuideWoodOnTexture;
 				MenuMaster.MyWoodOn = true;
 			}
+			WoodMenuMaster.IsUp = MenuMaster.MyWoodOn;
 	}
 	
 	// LegacyPose is true for any slot that has a male pose but lacks the NewMalePoseSaved marker,

@@ -388,6 +388,7 @@ public partial class loadpose : MonoBehaviour
 					cubeGuideWoodIcon.texture = cubeGuideWoodOnTexture;
 					MenuMaster.MyWoodOn = true;
 					}				
+					WoodMenuMaster.IsUp = MenuMaster.MyWoodOn;
 				}
 			
 			
