@@ -36,6 +36,7 @@ public class SaveLoadTests : SceneTest
 		device.Run("tap LightSourceOneIcon");
 		device.Run("drag 500 900 600 900");
 		device.Run("tap 40 299");
+		device.Run("tap 95 405");
 		device.Run("tap LightSourceOneIcon");
 		device.Run("drag 450 600 500 600");
 		Quaternion head = Bone("Head").rotation;
@@ -52,6 +53,7 @@ public class SaveLoadTests : SceneTest
 		Assert.Equal(0, Angle(head, Bone("Head").rotation), 1);
 		Near(light, scene.Lights[0].transform.position);
 		Assert.Equal(1.19f, scene.Lights[0].GetComponent<Light>().intensity, 2);
+		Assert.Equal(0.75f, scene.Lights[0].GetComponent<Light>().color.r, 2);
 		Assert.Equal(0, Angle(camera, scene.Camera.transform.rotation), 1);
 		Assert.True(scene.Male.transform.Find("Fat").GetComponent<SkinnedMeshRenderer>().enabled);
 		Assert.False(scene.Male.transform.Find("Default").GetComponent<SkinnedMeshRenderer>().enabled);
