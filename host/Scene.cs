@@ -237,8 +237,8 @@ public sealed class Scene
 		Camera.transform.position = new Vector3(0, 0, -6.7f);
 		named["camera_transform"] = Camera;
 
-		Male = Figure("Male", "", "");
-		Female = Figure("Female", "F", "F");
+		Male = Figure("Male", "");
+		Female = Figure("Female", "F");
 		Female.SetActive(false);
 		Canvas = new GameObject("Canvas");
 		Canvas.SetActive(false);
@@ -289,7 +289,7 @@ public sealed class Scene
 	/// A figure: its bones, with a sphere and a Rigidbody on those a tap selects; the six shape
 	/// meshes (Default shown); the wood skeleton; and the cube and gesture guide overlays.
 	/// </summary>
-	GameObject Figure(string name, string suffix, string fieldSuffix)
+	GameObject Figure(string name, string suffix)
 	{
 		GameObject figure = new GameObject(name);
 		string side = suffix == "" ? "male" : "female";
@@ -325,17 +325,16 @@ public sealed class Scene
 			named["objectToMove" + name + "LowerLegUpper" + s] = named[name + "/UpperLegUpper_" + s];
 			named["objectToMove" + name + "LowerLegUpperBone" + s] = named[name + "/UpperLegUpperBone_" + s];
 		}
-		string title = suffix == "" ? "Male" : "Female";
 		for (int i = 0; i < Shapes.Length; i++)
 		{
 			SkinnedMeshRenderer mesh = Mesh(figure, Shapes[i], i == 0);
-			mesh.sharedMaterial = Mat((i == 5 ? "WoodMale" : "MuscleMale") + fieldSuffix);
-			named["SkinnedMesh" + title + "Object" + Shapes[i]] = mesh;
+			mesh.sharedMaterial = Mat((i == 5 ? "WoodMale" : "MuscleMale") + suffix);
+			named["SkinnedMesh" + name + "Object" + Shapes[i]] = mesh;
 			named[side + "Object" + (i == 0 ? "" : (i + 1).ToString())] = mesh;
 		}
-		named[side + "Object7"] = named["SkinnedMesh" + title + "SkeletonObjectWood"] = Mesh(figure, "SkeletonWood", false);
-		named["CubeGuides" + fieldSuffix] = Mesh(figure, "CubeGuides", false);
-		named["GestureLines" + fieldSuffix] = Mesh(figure, "GestureLines", false);
+		named[side + "Object7"] = named["SkinnedMesh" + name + "SkeletonObjectWood"] = Mesh(figure, "SkeletonWood", false);
+		named["CubeGuides" + suffix] = Mesh(figure, "CubeGuides", false);
+		named["GestureLines" + suffix] = Mesh(figure, "GestureLines", false);
 		return figure;
 	}
 

@@ -3,7 +3,6 @@
 // the screen size and the data folder.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 
 namespace UnityEngine
