@@ -19,7 +19,7 @@ public sealed class Device
 
 	/// <summary>
 	/// Runs one gesture line: tap ICON | tap X Y | part BONE | drag X1 Y1 X2 Y2 |
-	/// pinch X Y FROM TO | joystick ICON DX DY SECONDS | button LABEL | key Escape | wait SECONDS.
+	/// pinch X Y FROM TO | pan X1 Y1 X2 Y2 | joystick ICON DX DY SECONDS | button LABEL | key Escape | wait SECONDS.
 	/// Throws ArgumentException for a gesture it does not know.
 	/// </summary>
 	public void Run(string line)
@@ -44,6 +44,10 @@ public sealed class Device
 			case "pinch":
 				if (w.Length != 5) break;
 				Pinch(new Vector2(Number(w[1]), Number(w[2])), Number(w[3]), Number(w[4]));
+				return;
+			case "pan":
+				if (w.Length != 5) break;
+				Pan(new Vector2(Number(w[1]), Number(w[2])), new Vector2(Number(w[3]), Number(w[4])));
 				return;
 			case "joystick":
 				if (w.Length != 5) break;
@@ -137,19 +141,33 @@ public sealed class Device
 	public void Pinch(Vector2 centre, float from, float to)
 	{
 		float step = (to - from) / 2 / MoveFrames;
-		Frame(Pair(centre, from / 2, 0, TouchPhase.Began));
+		Frame(Pair(centre, from / 2, new Vector2(0, 0), new Vector2(0, 0), TouchPhase.Began));
 		for (int i = 1; i <= MoveFrames; i++)
-			Frame(Pair(centre, from / 2 + step * i, step, TouchPhase.Moved));
-		Frame(Pair(centre, to / 2, 0, TouchPhase.Ended));
+			Frame(Pair(centre, from / 2 + step * i, new Vector2(-step, 0), new Vector2(step, 0), TouchPhase.Moved));
+		Frame(Pair(centre, to / 2, new Vector2(0, 0), new Vector2(0, 0), TouchPhase.Ended));
 		Frame(null);
 	}
 
-	static Touch[] Pair(Vector2 centre, float half, float step, TouchPhase phase)
+	/// <summary>
+	/// Two fingers side by side, 100 px apart about a point, moved together from one point to
+	/// another.
+	/// </summary>
+	public void Pan(Vector2 from, Vector2 to)
+	{
+		Vector2 step = new Vector2((to.x - from.x) / MoveFrames, (to.y - from.y) / MoveFrames);
+		Frame(Pair(from, 50, new Vector2(0, 0), new Vector2(0, 0), TouchPhase.Began));
+		for (int i = 1; i <= MoveFrames; i++)
+			Frame(Pair(new Vector2(from.x + step.x * i, from.y + step.y * i), 50, step, step, TouchPhase.Moved));
+		Frame(Pair(to, 50, new Vector2(0, 0), new Vector2(0, 0), TouchPhase.Ended));
+		Frame(null);
+	}
+
+	static Touch[] Pair(Vector2 centre, float half, Vector2 delta0, Vector2 delta1, TouchPhase phase)
 	{
 		return new[]
 		{
-			Finger(0, new Vector2(centre.x - half, centre.y), new Vector2(-step, 0), phase),
-			Finger(1, new Vector2(centre.x + half, centre.y), new Vector2(step, 0), phase),
+			Finger(0, new Vector2(centre.x - half, centre.y), delta0, phase),
+			Finger(1, new Vector2(centre.x + half, centre.y), delta1, phase),
 		};
 	}
 

@@ -64,7 +64,6 @@ public sealed class Scene
 		new object[] { "SelectBodyPart", 0.02f, 0.9f, "SelectBodyPart", null },
 		new object[] { "HelpMenuIcon", 0.02f, 0.82f, "Help", typeof(HelpButtonScript) },
 		new object[] { "MenuUpDownIcon", 0.02f, 0.75f, "MenuDown", typeof(MenuUpDownScript) },
-		new object[] { "BullsEyeIcon", 0.02f, 0.68f, "BullsEye", typeof(iconBullsEye) },
 		new object[] { "CameraLockIcon", 0.02f, 0.61f, "cameraLockOff", typeof(CameraLock) },
 		new object[] { "CameraZoomLockIcon", 0.02f, 0.54f, "zoomLockOff", typeof(CameraZoomLock) },
 		new object[] { "Perspective", 0.02f, 0.47f, "Perspective", typeof(PerspectiveScript) },
@@ -93,6 +92,8 @@ public sealed class Scene
 		new object[] { "WoodModeIcon", 0.78f, 0.57f, "cubeGuideWoodOff", typeof(WoodModeScript) },
 		new object[] { "CubeGuideIcon", 0.78f, 0.5f, "cubeGuidesOff", typeof(CubeGuides1) },
 		new object[] { "GestureIcon", 0.78f, 0.43f, "gestureOff", typeof(Gesture) },
+		// Right of the joysticks' strip, where TouchOrbit2 places the camera after the tap.
+		new object[] { "BullsEyeIcon", 0.78f, 0.36f, "BullsEye", typeof(iconBullsEye) },
 		new object[] { "HelpMenuImage", 0.125f, 0.11f, "HelpImage", null },
 	};
 

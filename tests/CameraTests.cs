@@ -9,12 +9,17 @@ public class CameraTests : SceneTest
 	Transform Camera { get { return scene.Camera.transform; } }
 
 	[Fact]
-	public void DragOrbitsAndPinchZoomsWithinItsLimits()
+	public void DragOrbitsPanAndPinchZoomsWithinItsLimits()
 	{
+		// Two fingers 100 px right at 0.6 x 0.01 a pixel: the camera moves 0.6 to its left.
+		device.Run("pan 400 640 500 640");
+		Near(new Vector3(-0.6f, 0, -6.7f), Camera.position);
+		Assert.Equal(0, Angle(Quaternion.identity, Camera.rotation), 1);
+
 		// 150 px right at 25 degrees a pixel-second and 0.02 s a frame: 75 degrees about up.
 		device.Run("drag 450 600 600 600");
 		Assert.Equal(75, Camera.eulerAngles.y, 1);
-		Assert.Equal(6.7f, Camera.position.magnitude, 2);
+		Near(Quaternion.Euler(0, 75, 0) * new Vector3(-0.6f, 0, -6.7f), Camera.position);
 		Assert.Equal(0, Angle(Camera.rotation, scene.Script<TouchOrbit2>().LightHolderPosition.rotation), 1);
 
 		// A drag in the joysticks' strip leaves the camera.
@@ -53,6 +58,8 @@ public class CameraTests : SceneTest
 	{
 		device.Run("drag 450 600 600 700");
 		device.Run("pinch 400 640 100 300");
+		// After a tap in the left column the camera is placed again only by a touch right of it.
+		device.Run("tap CameraZoomLockIcon");
 		device.Run("tap BullsEyeIcon");
 		Near(new Vector3(0, 0, -6.7f), Camera.position);
 		Assert.Equal(0, Angle(Quaternion.identity, Camera.rotation), 1);
