@@ -14,7 +14,10 @@ public class SaveLoadTests : SceneTest
 		device.Run("joystick UpAndDownJoyGUI 0 1 1");
 		device.Run("tap SavePoseIcon");
 		Assert.False(Shown("LoadPoseIcon"));
-		device.Run("button 3");
+		// The drag begins on slot 10 and only scrolls the list.
+		device.Run("drag 400 300 400 900");
+		Assert.False(Shown("LoadPoseIcon"));
+		device.Run("button 15");
 		Assert.True(Shown("LoadPoseIcon"));
 		Assert.DoesNotContain(GUI.drawn, item => item.kind == "button");
 		Assert.Equal("saved", TextureOf("SavePoseIcon"));
@@ -22,9 +25,10 @@ public class SaveLoadTests : SceneTest
 		Assert.Equal("save", TextureOf("SavePoseIcon"));
 
 		string saved = File.ReadAllText(Path.Combine(data, "PlayerPrefs.txt"));
-		Assert.Contains("MalePoseHeadY3=" + Bone("Head").rotation.y, saved);
-		Assert.Contains("MaleBodyDefault3=TRUE", saved);
-		Assert.Contains("NewMalePoseSaved3=TRUE", saved);
+		Assert.Contains("MalePoseHeadY15=" + Bone("Head").rotation.y, saved);
+		Assert.Contains("MaleBodyDefault15=TRUE", saved);
+		Assert.Contains("NewMalePoseSaved15=TRUE", saved);
+		Assert.DoesNotContain("10=", saved);
 	}
 
 	[Fact]
@@ -43,13 +47,16 @@ public class SaveLoadTests : SceneTest
 		Vector3 light = scene.Lights[0].transform.position;
 		Quaternion camera = scene.Camera.transform.rotation;
 		device.Run("tap SavePoseIcon");
-		device.Run("button 2");
+		device.Run("drag 400 300 400 900");
+		device.Run("button 12");
 
 		Start();
 		Assert.Equal(0, Angle(Quaternion.identity, Bone("Head").rotation), 1);
 		device.Run("tap WoodModeIcon");
 		device.Run("tap LoadPoseIcon");
-		device.Run("button 2");
+		device.Run("drag 400 300 400 900");
+		Assert.Equal(0, Angle(Quaternion.identity, Bone("Head").rotation), 1);
+		device.Run("button 12");
 		Assert.Equal(0, Angle(head, Bone("Head").rotation), 1);
 		Near(light, scene.Lights[0].transform.position);
 		Assert.Equal(1.19f, scene.Lights[0].GetComponent<Light>().intensity, 2);

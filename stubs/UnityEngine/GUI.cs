@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine, written from the calls the scripts in src/ make: the immediate-mode
 // GUI. Rects are in pixels from the top left. A touch of the frame is a press in that frame's GUI
-// pass: a button is pressed by a touch that begins in it, and a slider takes the value at a touch
-// on it. What the last pass drew is kept for the host to show.
+// pass: a button is pressed by a touch that began in it and ends in it, and a slider takes the
+// value at a touch on it. What the last pass drew is kept for the host to show.
 using System;
 using System.Collections.Generic;
 
@@ -43,6 +43,7 @@ namespace UnityEngine
         static readonly GUISkin defaultSkin = new GUISkin();
         static GUISkin current;
         static Vector2 offset;
+        static readonly Dictionary<int, Vector2> began = new Dictionary<int, Vector2>();
 
         public static GUISkin skin
         {
@@ -60,6 +61,20 @@ namespace UnityEngine
             drawn = new List<GUIItem>();
             offset = new Vector2(0, 0);
             current = null;
+            // Where each finger that is down began, kept until it lifts.
+            List<int> down = new List<int>();
+            foreach (Touch t in Input.touches)
+            {
+                down.Add(t.fingerId);
+                if (t.phase == TouchPhase.Began) began[t.fingerId] = FromTop(t.position);
+            }
+            foreach (int finger in new List<int>(began.Keys))
+                if (!down.Contains(finger)) began.Remove(finger);
+        }
+
+        static Vector2 FromTop(Vector2 position)
+        {
+            return new Vector2(position.x, Screen.height - position.y);
         }
 
         static Rect Record(string kind, Rect position, string text, float value)
@@ -69,20 +84,12 @@ namespace UnityEngine
             return onScreen;
         }
 
-        static IEnumerable<Vector2> Touches(bool beganOnly)
-        {
-            foreach (Touch t in Input.touches)
-            {
-                if (beganOnly ? t.phase != TouchPhase.Began : t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled) continue;
-                yield return new Vector2(t.position.x, Screen.height - t.position.y);
-            }
-        }
-
         public static bool Button(Rect position, string text)
         {
             Rect onScreen = Record("button", position, text, 0);
-            foreach (Vector2 p in Touches(true))
-                if (onScreen.Contains(p)) return true;
+            Vector2 from;
+            foreach (Touch t in Input.touches)
+                if (t.phase == TouchPhase.Ended && began.TryGetValue(t.fingerId, out from) && onScreen.Contains(from) && onScreen.Contains(FromTop(t.position))) return true;
             return false;
         }
 
@@ -97,8 +104,11 @@ namespace UnityEngine
         public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue)
         {
             Rect onScreen = new Rect(position.x + offset.x, position.y + offset.y, position.width, position.height);
-            foreach (Vector2 p in Touches(false))
-                if (onScreen.Contains(p)) value = topValue + (bottomValue - topValue) * (p.y - onScreen.y) / onScreen.height;
+            foreach (Touch t in Input.touches)
+            {
+                Vector2 p = FromTop(t.position);
+                if (t.phase != TouchPhase.Ended && t.phase != TouchPhase.Canceled && onScreen.Contains(p)) value = topValue + (bottomValue - topValue) * (p.y - onScreen.y) / onScreen.height;
+            }
             Record("slider", position, "", value);
             return value;
         }
