@@ -15,10 +15,11 @@ public class ToolTests : SceneTest
 		Assert.False(Shown("SavePoseIcon"));
 		Assert.True(scene.Icons["CameraMenuIcon"].GetComponent<AudioSource>().isPlaying);
 		Assert.False(scene.Script<AppQuit>().enabled);
-		Assert.False(Directory.Exists(Path.Combine(data, "PoseTool3D")));
+		Assert.False(Directory.Exists(data) && Directory.GetDirectories(data).Length > 0);
 
 		device.Frame(new[] { new Touch(0, icon, new Vector2(0, 0), TouchPhase.Ended, 1) });
-		string[] shots = Directory.GetFiles(Path.Combine(data, "PoseTool3D"));
+		// The album is the one folder the screenshot makes under the data folder.
+		string[] shots = Directory.GetFiles(Assert.Single(Directory.GetDirectories(data)));
 		Assert.Single(shots);
 		Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(shots[0])[..4]);
 		Assert.True(Shown("SavePoseIcon"));
