@@ -19,7 +19,8 @@ public sealed class Device
 
 	/// <summary>
 	/// Runs one gesture line: tap ICON | tap X Y | part BONE | drag X1 Y1 X2 Y2 |
-	/// pinch X Y FROM TO | pan X1 Y1 X2 Y2 | joystick ICON DX DY SECONDS | button LABEL | key Escape | wait SECONDS.
+	/// pinch X Y FROM TO | pan X1 Y1 X2 Y2 | joystick ICON DX DY SECONDS | button LABEL |
+	/// key Escape | wait SECONDS.
 	/// Throws ArgumentException for a gesture it does not know.
 	/// </summary>
 	public void Run(string line)
