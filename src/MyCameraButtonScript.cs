@@ -14,9 +14,14 @@ public class MyCameraButtonScript : MonoBehaviour
 	
 	void Start ()
 	{
-	// The handler is subscribed here, but this script never unsubscribes it.
+	// The handler is subscribed here and unsubscribed in OnDestroy.
 	ScreenshotManager.ScreenshotFinishedSaving += ScreenshotSaved;
 	}	
+
+	void OnDestroy ()
+	{
+	ScreenshotManager.ScreenshotFinishedSaving -= ScreenshotSaved;
+	}
 
 	void Update ()
 	{

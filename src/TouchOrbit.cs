@@ -240,6 +240,10 @@ IsOrbiting = true;
                 }
             }
 
+            // Each pinch starts from the spread its fingers land at.
+            if(Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Began)
+                lastDist = Vector2.Distance(Input.GetTouch(0).position, Input.GetTouch(1).position);
+
             if(Input.touchCount > 1 && (Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(1).phase == TouchPhase.Moved))
             {
                 var touchOne = Input.GetTouch(0);
@@ -247,8 +251,8 @@ IsOrbiting = true;
 
                 curDist = Vector2.Distance(touchOne.position, touchTwo.position);
                 // If the fingers moved apart since the last frame the distance grows, and
-                // otherwise it shrinks. lastDist starts at 0, so the first pinch always counts as
-                // spreading.
+                // otherwise it shrinks. The first frame of a pinch compares against the spread at
+                // which its fingers landed.
                 if(curDist > lastDist)
                     distance += Vector2.Distance(touchOne.deltaPosition, touchTwo.deltaPosition) * pinchSpeed / 10;
                 else

@@ -778,7 +778,7 @@ public class TouchOrbit2 : MonoBehaviour
 		{	
 			//Stop touch when moving the camera
 			if( stillMoving == true && Input.touchCount == 1 )
-				if( Input.GetTouch(0).phase == TouchPhase.Ended )
+				if( Input.GetTouch(0).phase == TouchPhase.Began )
             		stillMoving = false;
 			// Move object around Y and X axis
             if (Input.touchCount == 1)
@@ -832,6 +832,9 @@ public class TouchOrbit2 : MonoBehaviour
 					}
 
              // Pinch to Zoom
+             // Each pinch starts from the spread its fingers land at.
+             if (Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Began)
+				lastDist = Vector2.Distance(Input.GetTouch(0).position, Input.GetTouch(1).position);
              if (Input.touchCount > 1)
 				if( Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(1).phase == TouchPhase.Moved )
                 {	              
@@ -845,8 +848,7 @@ public class TouchOrbit2 : MonoBehaviour
                 
 						// lastDist holds the finger spread from the previous pinch frame.
 						// Spreading the fingers counts as curDist > lastDist. In the first pinch
-						// frame lastDist still holds the value from the end of the previous pinch,
-						// or 0 at start.
+						// frame lastDist holds the spread at which the fingers landed.
 						if (curDist > lastDist) 
 						{ 
 							// Panning uses the average travel of the two fingers. If both fingers

@@ -26,6 +26,11 @@ public class CameraTests : SceneTest
 		device.Run("drag 50 600 120 600");
 		Assert.Equal(75, Camera.eulerAngles.y, 1);
 
+		// Each pinch starts from its own spread: 20 px wider, twice, at -0.3 / 15 a pixel.
+		device.Run("pinch 450 640 100 120");
+		device.Run("pinch 450 640 100 120");
+		Assert.Equal(5.9f, scene.Script<TouchOrbit2>().distance, 2);
+
 		device.Run("pinch 450 640 50 500");
 		Assert.Equal(0.18f, scene.Script<TouchOrbit2>().distance, 2);
 		device.Run("pinch 450 640 500 50");

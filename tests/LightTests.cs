@@ -62,5 +62,15 @@ public class LightTests : SceneTest
 		device.Run("tap LightSourceTwoIcon");
 		Assert.True(scene.Pointers[1].activeSelf);
 		Assert.Contains(GUI.drawn, item => item.kind == "slider" && System.Math.Abs(item.value - 1.19f) < 0.01f);
+
+		// So do lights one and three, also when the key is pressed again with edit mode off.
+		string[] icons = { "LightSourceOneIcon", "LightSourceTwoIcon", "LightSourceThreeIcon" };
+		foreach (int i in new[] { 0, 2 })
+		{
+			device.Run("key Escape");
+			device.Run("key Escape");
+			device.Run("tap " + icons[i]);
+			Assert.True(scene.Pointers[i].activeSelf);
+		}
 	}
 }

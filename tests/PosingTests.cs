@@ -27,9 +27,11 @@ public class PosingTests : SceneTest
 		Assert.False(Shown("LeftAndRightJoyGUI"));
 		Assert.False(Shown("TwistLeftAndRightJoyGUI"));
 
-		// A tap on nothing, or in the joysticks' strip, keeps the selection.
+		// A tap on nothing, or in the joysticks' strip, or a drag that ends on the hip, keeps the
+		// selection.
 		device.Run("tap 400 100");
 		device.Run("tap 115 640");
+		device.Run("drag 430 640 400 640");
 		Assert.Equal("LowerArm_L", scene.Script<TouchOrbit2>().objectToMoveName);
 
 		// The female parts are told apart by their F.
