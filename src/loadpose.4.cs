@@ -1,6 +1,0 @@
-using UnityEngine;
-
-public partial class loadpose : MonoBehaviour 
-{
-
-}
