@@ -27,13 +27,12 @@ public class AppQuit : MonoBehaviour
 	/// </summary>
 	public void OnGUI()
 	{
-		var TrueBool = true;
 		GUI.skin = optionsSkin;
 		GUIStyle buttonSkin = GUI.skin.GetStyle("button");
 		buttonSkin.fontSize = (int)(Screen.height*0.03f);
 		GUIStyle winSkin = GUI.skin.GetStyle("window");
 		winSkin.fontSize = (int)(Screen.height*0.03f);
-		if (quitQuestion == TrueBool)
+		if (quitQuestion == true)
 		{
 			windowRect = new Rect(Screen.width / 4, Screen.height / 4, Screen.width*0.45f, Screen.width*0.3f);
 			// Id 1 keeps it apart from the reset and legacy windows, which use 0.

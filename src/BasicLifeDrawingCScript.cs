@@ -133,8 +133,6 @@ public class BasicLifeDrawingCScript : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{
-		// Always true, so the test below only asks whether this mode is currently on.
-		var tap = true;
 
 		// Two or more fingers are ignored, which keeps pinch or rotate gestures from toggling the
 		// mode.
@@ -148,7 +146,7 @@ public class BasicLifeDrawingCScript : MonoBehaviour
 			{
 				// When on, this tap turns the mode off; IsUp may also have been set false by
 				// another mode button, and then this tap turns it on again.
-				if (IsUp == tap)
+				if (IsUp == true)
 				{
 					// The first five parts of each figure share the muscle material and the sixth
 					// gets the wood material; the off branch assigns the same materials as the on

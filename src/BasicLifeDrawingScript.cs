@@ -133,8 +133,6 @@ public class BasicLifeDrawingScript : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{
-		// Always true, so the comparison below simply reads whether this mode is on.
-		var tap = true;
 
 		if (Input.touchCount == 1)
 		{
@@ -146,7 +144,7 @@ public class BasicLifeDrawingScript : MonoBehaviour
 			{
 				// IsUp is public and other mode buttons clear it, so a tap after another mode was
 				// chosen turns this mode on rather than off.
-				if (IsUp == tap)
+				if (IsUp == true)
 				{
 					// Parts one to five use the muscle material and part six the wood material, in
 					// both branches.

@@ -132,8 +132,6 @@ public class BasicShapes : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{
-		// Always true; the test below just checks whether this mode is on.
-		var tap = true;
 
 		if (Input.touchCount == 1)
 		{
@@ -145,7 +143,7 @@ public class BasicShapes : MonoBehaviour
 			{
 				// Other buttons set IsUp false when they turn on, so after another mode this tap
 				// turns this mode on instead of off.
-				if (IsUp == tap)
+				if (IsUp == true)
 				{
 					// Five parts per figure take the muscle material and the sixth the wood
 					// material; both branches assign the same.

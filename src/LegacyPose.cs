@@ -21,7 +21,6 @@ public class LegacyPose : MonoBehaviour
 
 	public void OnGUI()
 	{
-		var true_t = true;
 		GUI.skin = optionsSkin;
 		
 		var btn = GUI.skin.GetStyle("button");
@@ -33,7 +32,7 @@ public class LegacyPose : MonoBehaviour
 		
 		// The notice is drawn on every GUI pass while overwritePose is true, and only the Ok
 		// button clears it.
-		if (overwritePose == true_t)
+		if (overwritePose == true)
 		{
 			// Window height follows screen width, so the Ok button (0.27 to 0.36 of width) stays
 			// inside the 0.4-width window.

@@ -27,7 +27,6 @@ public class LightSource1 : MonoBehaviour
 
 	public void Update()
 	{
-		var true_t = true;
 		if (Input.GetKey(KeyCode.Escape))
 		{
 			// Escape leaves edit mode unless exactly one finger is touching.
@@ -56,7 +55,7 @@ public class LightSource1 : MonoBehaviour
 				if (GetComponent<GUITexture>().HitTest(touch1.position))
 				{
 					// IsUp true means edit mode is currently off.
-					if (IsUp == true_t)
+					if (IsUp == true)
 					{
 						MenuMaster.TurnOffMenusLight1();
 						lightSource1OrbitScritpt.enabled = true;

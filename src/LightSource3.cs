@@ -27,7 +27,6 @@ public class LightSource3 : MonoBehaviour
 
 	public void Update()
 	{
-		var true_t = true;
 		// Escape leaves edit mode whenever it is held, regardless of touches.
 		if (Input.GetKey(KeyCode.Escape))
 		{
@@ -53,7 +52,7 @@ public class LightSource3 : MonoBehaviour
 				if (GetComponent<GUITexture>().HitTest(touch1.position))
 				{
 					// IsUp true means edit mode is currently off.
-					if (IsUp == true_t)
+					if (IsUp == true)
 					{
 						MenuMaster.TurnOffMenusLight3();
 						lightSource3OrbitScritpt.enabled = true;

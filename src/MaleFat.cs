@@ -52,8 +52,6 @@ public class MaleFat : MonoBehaviour
 	void Update ()
 	{
 
-	 bool booleanT = true;
-
 	
 	 // Only a single-finger touch counts, so a multi-touch gesture never triggers the button, and
 	 // only on the frame the touch begins.
@@ -73,7 +71,7 @@ public class MaleFat : MonoBehaviour
 
 		        	// Each figure is reset only if it is active; an inactive figure keeps its
 		        	// current shape until it is shown again.
-		        	if (objectToMoveMale.activeSelf == booleanT)
+		        	if (objectToMoveMale.activeSelf == true)
 		        	{
 
 		        		// Exactly one skinned mesh per figure stays enabled, and other scripts
@@ -87,7 +85,7 @@ public class MaleFat : MonoBehaviour
 
 		        	}
 
-		        	if (objectToMoveFemale.activeSelf == booleanT)
+		        	if (objectToMoveFemale.activeSelf == true)
 		        	{
 
 		        		SkinnedMeshFemaleObjectDefault.enabled = true; 

@@ -52,8 +52,6 @@ public class MaleFemaleSwitch : MonoBehaviour
 	void Update ()
 	{
 
-	 bool booleanT = true;
-
 	
 	 if (Input.touchCount == 1) 
 	 {
@@ -69,7 +67,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 		        	// The male's active state alone decides the direction: if the male is hidden,
 		        	// the male is shown, whatever state the female is in.
-		        	if(objectToMoveMale.activeSelf == booleanT)
+		        	if(objectToMoveMale.activeSelf == true)
 		        		{ objectToMoveMale.SetActive(false);
 		        		  // Activating one figure while deactivating the other keeps exactly one
 		        		  // figure visible after every tap.
@@ -79,7 +77,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 		        		// The checks below read the female's enabled mesh, since the female is now
 		        		// the visible figure and her shape was kept while she was hidden.
-		        		if (SkinnedMeshFemaleObjectWood.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectWood.enabled == true)
 		        		{
 		        			// Only the wood icon gets its on texture here; the other five are set
 		        			// to off.
@@ -104,7 +102,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 		        		// The checks are separate ifs, not else-ifs, so if more than one mesh is
 		        		// enabled, the last matching branch decides the icons and the wood state.
 		        		// If no mesh is enabled, the icons and wood flags keep their old values.
-		        		if (SkinnedMeshFemaleObjectDefault.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectDefault.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOnTexture;
@@ -123,7 +121,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 		        		// This and the branches that follow repeat the same pattern: the matching
 		        		// icon gets its on texture, the rest go off, and the wood state is
 		        		// cleared.
-		        		if (SkinnedMeshFemaleObjectFat.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectFat.enabled == true)
 		        		{ cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
 		        			cubeGuideFatIcon.texture = cubeGuideFatOnTexture;
@@ -137,7 +135,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;
 		        		}
-		        		if (SkinnedMeshFemaleObjectOld.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectOld.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -152,7 +150,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;
 		        		}
-		        		if (SkinnedMeshFemaleObjectSkinny.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectSkinny.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -167,7 +165,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;	
 		        		}
-		        		if (SkinnedMeshFemaleObjectMuscles.enabled == booleanT)
+		        		if (SkinnedMeshFemaleObjectMuscles.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -191,7 +189,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 		        		// As on the female side, whichever matching check runs last decides the
 		        		// icon and wood state.
-		        		if (SkinnedMeshMaleObjectWood.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectWood.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOnTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -207,7 +205,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 							WoodMenuMaster.IsUp = true;	
 		        		}
 
-		        		if (SkinnedMeshMaleObjectDefault.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectDefault.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOnTexture;
@@ -223,7 +221,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 							WoodMenuMaster.IsUp = false;	
 		        		}
 
-		        		if (SkinnedMeshMaleObjectFat.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectFat.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -238,7 +236,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;	
 		        		}
-		        		if (SkinnedMeshMaleObjectOld.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectOld.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -253,7 +251,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;	
 		        		}
-		        		if (SkinnedMeshMaleObjectSkinny.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectSkinny.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
@@ -268,7 +266,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
 							WoodMenuMaster.IsUp = false;	
 		        		}
-		        		if (SkinnedMeshMaleObjectMuscles.enabled == booleanT)
+		        		if (SkinnedMeshMaleObjectMuscles.enabled == true)
 		        		{
 		        			cubeGuideWoodIcon.texture = cubeGuideWoodOffTexture;
 		        			cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;

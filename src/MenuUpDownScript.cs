@@ -17,8 +17,6 @@ public class MenuUpDownScript : MonoBehaviour
 	void Update ()
 	{
 
-	bool booleanT = true;
-
 	 if (Input.touchCount == 1) 
 	 {
 
@@ -33,7 +31,7 @@ public class MenuUpDownScript : MonoBehaviour
 
 		        	// IsUp is set in the inspector and must match whether the menus start shown,
 		        	// or the first tap will do the opposite of what the icon shows.
-		        	if (IsUp == booleanT)
+		        	if (IsUp == true)
 		        	{
 
 		        		MenuMaster.TurnOffAllMenus ();

@@ -88,8 +88,6 @@ public class MuscleOnOff : MonoBehaviour
 	void Update ()
 	{
 
-	 bool booleanT = true;
-	
 	 if (Input.touchCount == 1) 
 	 {
 
@@ -103,7 +101,7 @@ public class MuscleOnOff : MonoBehaviour
 		        {
 
 		        	// When IsUp is true, the muscle view is on, so this tap turns it off.
-		        	if (IsUp == booleanT)
+		        	if (IsUp == true)
 		        	{
 
 		        		// Both branches assign the same shared materials. Only the mainTexture

@@ -26,8 +26,6 @@ public class MyCameraButtonScript : MonoBehaviour
 	void Update ()
 	{
 
-	bool booleanT = true;
-
 	// On Windows Phone 8, Escape is the back key. It reopens the help menu and the quit dialog,
 	// and resets IsUp so the next tap takes a picture.
 	if (Application.platform == RuntimePlatform.WP8Player && Input.GetKey(KeyCode.Escape))
@@ -52,7 +50,7 @@ public class MyCameraButtonScript : MonoBehaviour
 		        case TouchPhase.Began : 
 		        if (GetComponent<GUITexture>().HitTest(touch.position))
 		        {
-		        	if (IsUp == booleanT)
+		        	if (IsUp == true)
 		        	{
 		        		// The menus are hidden before the capture starts, so they do not appear in
 		        		// the screenshot.

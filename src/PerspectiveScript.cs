@@ -19,9 +19,8 @@ public class PerspectiveScript : MonoBehaviour
 
 	public void Update()
 	{
-		var true_t = true;
 		// The back key closes the sub-menu; it does nothing while it is closed.
-		if (Input.GetKey(KeyCode.Escape) && IsUp == true_t)
+		if (Input.GetKey(KeyCode.Escape) && IsUp == true)
 		{
 			MenuMaster.TurnOnMenusPerspective();
 			GUIAppQuit.enabled = true;
@@ -35,7 +34,7 @@ public class PerspectiveScript : MonoBehaviour
 			{
 				if (GetComponent<GUITexture>().HitTest(touch1.position))
 				{
-					if (IsUp == true_t)
+					if (IsUp == true)
 					{
 						MenuMaster.TurnOnMenusPerspective();
 						GUIAppQuit.enabled = true;
@@ -59,8 +58,7 @@ public class PerspectiveScript : MonoBehaviour
 	/// </summary>
 	public void OnGUI()
 	{
-		var true_t = true;
-		if (IsUp == true_t)
+		if (IsUp == true)
 		{
 			GUI.skin = mySkin;
 			var lbl = GUI.skin.GetStyle("label");

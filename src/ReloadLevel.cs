@@ -718,7 +718,6 @@ public void OnGUI () {
 
         
 
-        var TrueBool = true;
     	// Setup mobile GUI layout and fonts
     
     	GUI.skin = optionsSkin;
@@ -735,7 +734,7 @@ public void OnGUI () {
     	
     	
 
-    		if(overwritePose == TrueBool )
+    		if(overwritePose == true )
     		{
     		// The window's height is taken from screen width, not height, so the buttons inside
     		// keep their proportions. On a 1920x1080 screen the window sits at (480, 270) and is
@@ -789,11 +788,9 @@ public void DoMyWindow (int windowID){
 /// </summary>
 public void ResetMyArmPose(){
 
-	var TrueBool = true;
-	
 	
 
-	if(objectToMoveFemale.activeSelf== TrueBool ){
+	if(objectToMoveFemale.activeSelf== true ){
 	
 	female_LowerArmLower_L3_transform.rotation = female_LowerArmLower_L3_defRot;
 	female_LowerArmLower_R3_transform.rotation = female_LowerArmLower_R3_defRot;
@@ -809,13 +806,11 @@ public void ResetMyArmPose(){
 /// </summary>
 public void ResetMyPose(){
 
-	var TrueBool = true;
-	
 	
 
 	// activeSelf checks only this object's own flag. A figure under an inactive parent still
 	// counts as active here.
-	if(objectToMoveMale.activeSelf== TrueBool ){
+	if(objectToMoveMale.activeSelf== true ){
 	
 	
 	// neck
@@ -935,7 +930,7 @@ public void ResetMyPose(){
 
 	// The female figure is handled independently. Either figure, both or neither may be reset,
 	// depending on which ones are active.
-	if( objectToMoveFemale.activeSelf== TrueBool){
+	if( objectToMoveFemale.activeSelf== true){
 	// FEMALE
 	female_Hip_transform.rotation = female_Hip_defRot;
 	female_Abs_transform.rotation = female_Abs_defRot;

@@ -84,7 +84,6 @@ public TurnOffMenusScript MenuMaster;
 public bool IsUp = false;
 void Update () {
 Touch tap;
-bool one = true;     
    if(Input.touchCount == 1)
     {
     tap = Input.touches[0];
@@ -93,7 +92,7 @@ bool one = true;
     // Only a single touch that has just begun on this script's own GUITexture toggles the mode, so
     // a held finger or a multi-finger gesture never flips it twice.
     if(GetComponent<GUITexture>().HitTest(tap.position))
-    if(IsUp == one)
+    if(IsUp == true)
     {
 //male
 maleObject.GetComponent<Renderer>().sharedMaterial = originalMaterialM;

@@ -77,7 +77,6 @@ public TurnOffMenusScript MenuMaster;
 public bool IsUp = false;
 void Update () {
 Touch tap;
-bool one = true;     
    if(Input.touchCount == 1)
     {
     tap = Input.touches[0];
@@ -85,7 +84,7 @@ bool one = true;
     {
     // Only a single touch that has just begun on this button's own GUITexture toggles the mode.
     if(GetComponent<GUITexture>().HitTest(tap.position))
-    if(IsUp == one)
+    if(IsUp == true)
     {
 //male
 maleObject.GetComponent<Renderer>().sharedMaterial = originalMaterialM;

@@ -135,13 +135,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusLight1()
     {
-        // toronto is always true in these methods, so every "== toronto" test is simply a test for
-        // true.
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -151,7 +148,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -231,7 +228,6 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusLight1()
     {
-        bool toronto = true;
         // Apart from the joysticks, nothing is saved on open. Each icon and script below is
         // enabled on close whether or not it was showing when the menu opened.
         SelectBodyPart.enabled = true;
@@ -239,7 +235,7 @@ public class TurnOffMenusScript : MonoBehaviour
         MaleAndFemaleIconGUI.enabled = true;
         // MyCameraOn is read again on close, so if it changed while the menu was open, the camera
         // icon follows the new value rather than the one seen when the menu opened.
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -251,7 +247,7 @@ public class TurnOffMenusScript : MonoBehaviour
         // Switched on here with everything else, then settled by TurnOnMenusWood at the end of the
         // method.
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -299,9 +295,9 @@ public class TurnOffMenusScript : MonoBehaviour
         // Bring back only the joysticks that were showing when the sub-menu opened. A saved false
         // leaves both the GUITexture and its Joystick as the Off method left them, which is
         // disabled.
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         // Unconditional, unlike the joysticks above.
         myOrbit.enabled = true;
@@ -323,10 +319,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusLight2()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
@@ -337,7 +332,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceOneIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -406,10 +401,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusLight2()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
@@ -420,7 +414,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceOneIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -465,9 +459,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -485,11 +479,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusLight3()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -499,7 +492,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceOneIconGUI.enabled = false;
         LightSourceTwoIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -569,11 +562,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusLight3()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -583,7 +575,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceOneIconGUI.enabled = true;
         LightSourceTwoIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -628,9 +620,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -650,10 +642,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffAllMenus()
     {
-        bool toronto = true;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -664,7 +655,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -718,10 +709,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnAllMenus()
     {
-        bool toronto = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -732,7 +722,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -789,11 +779,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusSave()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -803,7 +792,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -872,11 +861,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusSave()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -886,7 +874,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -931,9 +919,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -950,11 +938,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusLoad()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -964,7 +951,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -1033,11 +1020,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusLoad()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -1047,7 +1033,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -1093,9 +1079,9 @@ public class TurnOffMenusScript : MonoBehaviour
         skelBodyDrawScript.enabled = true;
 
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -1112,11 +1098,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusHelp()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         ResetPoseIconGUI.enabled = false;
@@ -1126,7 +1111,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         MaleAndFemaleIconScript.enabled = false;
@@ -1195,11 +1180,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusHelp()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         ResetPoseIconGUI.enabled = true;
@@ -1209,7 +1193,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         MaleAndFemaleIconScript.enabled = true;
@@ -1254,9 +1238,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -1274,11 +1258,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusCamera()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -1362,11 +1345,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusCamera()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -1377,7 +1359,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -1423,9 +1405,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -1443,11 +1425,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMenusPerspective()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = false;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
         ResetPoseIconGUI.enabled = false;
@@ -1457,7 +1438,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
         MaleAndFemaleIconScript.enabled = false;
@@ -1529,7 +1510,6 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusWood()
     {
-        bool toronto = true;
 
         // The two branches cover both bool values, so exactly one of them runs on every call.
         if (MyWoodOn == false)
@@ -1537,7 +1517,7 @@ public class TurnOffMenusScript : MonoBehaviour
             MuscleIcon.enabled = true;
             MuscleIconScript.enabled = true;
         }
-        else if (MyWoodOn == toronto)
+        else if (MyWoodOn == true)
         {
             MuscleIcon.enabled = false;
             MuscleIconScript.enabled = false;
@@ -1550,11 +1530,10 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnMenusPerspective()
     {
-        bool toronto = true;
         SelectBodyPart.enabled = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -1565,7 +1544,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;
@@ -1611,9 +1590,9 @@ public class TurnOffMenusScript : MonoBehaviour
         SkelBlackDrawIcon.enabled = true;
         skelBodyDrawScript.enabled = true;
 
-        if (LeftAndRightJoyGUIState == toronto) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; };
-        if (UpAndDownJoyGUIState == toronto) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; };
-        if (TwistLeftAndRightJoyGUIState == toronto) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; };
+        if (LeftAndRightJoyGUIState == true) { LeftAndRightJoyGUI.enabled = true; LeftAndRightJoy.enabled = true; }
+        if (UpAndDownJoyGUIState == true) { UpAndDownJoyGUI.enabled = true; UpAndDownJoy.enabled = true; }
+        if (TwistLeftAndRightJoyGUIState == true) { TwistLeftAndRightJoyGUI.enabled = true; TwistLeftAndRightJoy.enabled = true; }
 
         myOrbit.enabled = true;
 
@@ -1635,10 +1614,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOffAllMenusResetPose()
     {
-        bool toronto = true;
         BullsEyeIconGUI.enabled = false;
         MaleAndFemaleIconGUI.enabled = false;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = false; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = false; }
         GridGuideMenuIconGUI.enabled = false;
         PerspectiveMenuIconGUI.enabled = false;
         HelpMenuIconGUI.enabled = false;
@@ -1648,7 +1626,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = false;
         LightSourceThreeIconGUI.enabled = false;
         MuscleIcon.enabled = false;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = false; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = false; }
         GridGuideMenuIconScript.enabled = false;
         PerspectiveMenuIconScript.enabled = false;
         HelpMenuIconScript.enabled = false;
@@ -1702,10 +1680,9 @@ public class TurnOffMenusScript : MonoBehaviour
     /// </summary>
     public virtual void TurnOnAllMenusResetPose()
     {
-        bool toronto = true;
         BullsEyeIconGUI.enabled = true;
         MaleAndFemaleIconGUI.enabled = true;
-        if (MyCameraOn == toronto) { CameraMenuIconGUI.enabled = true; }
+        if (MyCameraOn == true) { CameraMenuIconGUI.enabled = true; }
         GridGuideMenuIconGUI.enabled = true;
         PerspectiveMenuIconGUI.enabled = true;
         HelpMenuIconGUI.enabled = true;
@@ -1718,7 +1695,7 @@ public class TurnOffMenusScript : MonoBehaviour
         LightSourceTwoIconGUI.enabled = true;
         LightSourceThreeIconGUI.enabled = true;
         MuscleIcon.enabled = true;
-        if (MyCameraOn == toronto) { MyCameraMenuIconScript.enabled = true; }
+        if (MyCameraOn == true) { MyCameraMenuIconScript.enabled = true; }
         GridGuideMenuIconScript.enabled = true;
         PerspectiveMenuIconScript.enabled = true;
         HelpMenuIconScript.enabled = true;

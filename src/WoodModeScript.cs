@@ -48,8 +48,6 @@ public class WoodModeScript : MonoBehaviour
 	void Update ()
 	{
 
-	 bool booleanT = true;
-
 	 if (Input.touchCount == 1) 
 	 {
 
@@ -61,9 +59,9 @@ public class WoodModeScript : MonoBehaviour
 		        if (GetComponent<GUITexture>().HitTest(touch.position))
 		        {
 		        	// Only an active figure changes; a hidden one keeps its shape until it is shown.
-		        	if (IsUp == booleanT)
+		        	if (IsUp == true)
 		        	{
-		        		if (objectToMoveMale.activeSelf == booleanT)
+		        		if (objectToMoveMale.activeSelf == true)
 		        		{
 		        			SkinnedMeshMaleObjectDefault.enabled = true;
 		        			SkinnedMeshMaleObjectFat.enabled = false;
@@ -73,7 +71,7 @@ public class WoodModeScript : MonoBehaviour
 		        			SkinnedMeshMaleObjectWood.enabled = false;
 		        		}
 
-		        		if (objectToMoveFemale.activeSelf == booleanT)
+		        		if (objectToMoveFemale.activeSelf == true)
 		        		{
 		        			SkinnedMeshFemaleObjectDefault.enabled = true;
 		        			SkinnedMeshFemaleObjectFat.enabled = false;
@@ -97,7 +95,7 @@ public class WoodModeScript : MonoBehaviour
 		        	}
 		        	else
 		        	{
-		        		if (objectToMoveMale.activeSelf == booleanT)
+		        		if (objectToMoveMale.activeSelf == true)
 		        		{
 		        			SkinnedMeshMaleObjectDefault.enabled = false;
 		        			SkinnedMeshMaleObjectFat.enabled = false;
@@ -107,7 +105,7 @@ public class WoodModeScript : MonoBehaviour
 		        			SkinnedMeshMaleObjectWood.enabled = true;
 		        		}
 
-		        		if (objectToMoveFemale.activeSelf == booleanT)
+		        		if (objectToMoveFemale.activeSelf == true)
 		        		{
 		        			SkinnedMeshFemaleObjectDefault.enabled = false;
 		        			SkinnedMeshFemaleObjectFat.enabled = false;

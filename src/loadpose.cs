@@ -229,7 +229,6 @@ public LegacyPose LegacyPoseScript;
 /// the list was already closed, and it does not clear LegacyPose the way the tap path does.
 /// </summary>
 public void Update () {
-	bool press = true;
 
 		if(Input.GetKey(KeyCode.Escape))
 		{
@@ -270,7 +269,7 @@ public void Update () {
 		// When the list closes while a legacy pose is flagged, hand the overwrite request to
 		// LegacyPoseScript and clear the flag here, so the next close does not request the
 		// overwrite again. The Escape path skips this step.
-		if(this.LegacyPose == press)
+		if(this.LegacyPose == true)
 		{
 			LegacyPoseScript.overwritePose = true;
 			this.LegacyPose = false;
@@ -293,15 +292,14 @@ public string temp = "";
 /// </summary>
 public void LoadPose (string poseNumber)
 {
-	bool press = true;
 	// The reset must run before LoadMale or LoadFemale, or it would undo the pose just applied.
 	loadMyPoseScript.ResetMyPose();
 	
 	// Both figures are checked separately. If both are active, both receive the pose. If neither
 	// is active, only the reset happens.
-	if(objectToMoveMale.activeSelf == press)
+	if(objectToMoveMale.activeSelf == true)
 		LoadMale(poseNumber);
-	if(objectToMoveFemale.activeSelf == press)
+	if(objectToMoveFemale.activeSelf == true)
 		LoadFemale(poseNumber);
 }
 }

@@ -73,14 +73,13 @@ namespace MonoBehaviourSpace
     /// </summary>
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
           // IsUp is true while this mode is on, so a tap here switches it off.
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             maleObject.GetComponent<Renderer>().sharedMaterial = originalMaterialM;
             maleObject2.GetComponent<Renderer>().sharedMaterial = originalMaterialM;

@@ -75,7 +75,6 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
@@ -83,7 +82,7 @@ namespace MonoBehaviourSpace
         {
           // Turning off clears the textures of the shared materials, which leaves the bodies plain
           // in the material colour.
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             maleObject.GetComponent<Renderer>().sharedMaterial = MuscleMaleMaterial;
             maleObject2.GetComponent<Renderer>().sharedMaterial = MuscleMaleMaterial;

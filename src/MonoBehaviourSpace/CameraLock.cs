@@ -19,13 +19,12 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             // The icon texture is set in the same branch as the flag so the icon always matches
             // the lock state.

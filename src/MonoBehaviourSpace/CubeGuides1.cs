@@ -20,18 +20,17 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             // The enabled checks only skip redundant writes; each branch still ends with both
             // renderers in the same state.
-            if (SkinnedMeshMaterialM.enabled == flag) SkinnedMeshMaterialM.enabled = false;
-            if (SkinnedMeshMaterialF.enabled == flag) SkinnedMeshMaterialF.enabled = false;
+            if (SkinnedMeshMaterialM.enabled == true) SkinnedMeshMaterialM.enabled = false;
+            if (SkinnedMeshMaterialF.enabled == true) SkinnedMeshMaterialF.enabled = false;
             // The icon texture and IsUp change even when the renderers were already in the
             // requested state.
             cubeGuideIcon.texture = cubeGuideOffTexture;

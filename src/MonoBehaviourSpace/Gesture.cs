@@ -20,18 +20,17 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             // The enabled checks only skip redundant writes; the result is the same if the
             // renderers were changed elsewhere.
-            if (SkinnedMeshMaterialM.enabled == flag) SkinnedMeshMaterialM.enabled = false;
-            if (SkinnedMeshMaterialF.enabled == flag) SkinnedMeshMaterialF.enabled = false;
+            if (SkinnedMeshMaterialM.enabled == true) SkinnedMeshMaterialM.enabled = false;
+            if (SkinnedMeshMaterialF.enabled == true) SkinnedMeshMaterialF.enabled = false;
             gestureIcon.texture = gestureOffTexture;
             IsUp = false;
           }

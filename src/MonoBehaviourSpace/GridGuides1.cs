@@ -17,13 +17,12 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       if (Input.touchCount == 1)
       {
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             // SetActive affects the whole grid object and its children, not just its renderer.
             GridGuide.SetActive(false);

@@ -13,7 +13,6 @@ namespace MonoBehaviourSpace
 
     public virtual void Update()
     {
-      var flag = true;
       // GetKey is true on every frame the key is held, so Escape keeps forcing the closed state
       // each frame rather than toggling.
       if (Input.GetKey(KeyCode.Escape))
@@ -29,7 +28,7 @@ namespace MonoBehaviourSpace
         var touch = Input.touches[0];
         if ((touch.phase == TouchPhase.Began) && GetComponent<GUITexture>().HitTest(touch.position))
         {
-          if (IsUp == flag)
+          if (IsUp == true)
           {
             // The quit GUI is disabled while help is open and re-enabled when it closes.
             MenuMaster.TurnOffMenusHelp();
