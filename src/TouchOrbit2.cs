@@ -3,7 +3,7 @@ using UnityEngine;
 public class TouchOrbit2 : MonoBehaviour
 {
     public GUITexture SelectBodyPart;
-	string	@string = "Select Body Part";
+	string	selectedPartName = "Select Body Part";
     public Joystick LeftAndRightJoy;
     public Joystick UpAndDownJoy;
     public Joystick TwistLeftAndRightJoy;
@@ -821,10 +821,10 @@ public class TouchOrbit2 : MonoBehaviour
 							// "F" suffix.
 							if( Physics.Raycast(ray, out hit , Mathf.Infinity ) ) 
 							{
-								// The selected name is stored twice: @string drives the icon and
-								// joystick layout in OnGUI, and objectToMoveName drives the
-								// rotations in Update. Both must be kept in step.
-								@string = hit.rigidbody.gameObject.name;
+								// The selected name is stored twice: selectedPartName drives the
+								// icon and joystick layout in OnGUI, and objectToMoveName drives
+								// the rotations in Update. Both must be kept in step.
+								selectedPartName = hit.rigidbody.gameObject.name;
 								objectToMove = hit.rigidbody.gameObject;						
 								objectToMoveName = hit.rigidbody.gameObject.name;
 							}	
@@ -918,7 +918,7 @@ public class TouchOrbit2 : MonoBehaviour
 		
 		// The hip shows only the up/down and twist joysticks. Its left/right input is switched off
 		// here, and Update also has no hip case for it.
-		if( @string == "Hip" || @string == "HipF")
+		if( selectedPartName == "Hip" || selectedPartName == "HipF")
 		{
 			SelectBodyPart.texture = HipBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -931,7 +931,7 @@ public class TouchOrbit2 : MonoBehaviour
 		}
 		
 
-		if( @string == "UpperLeg_R" || @string == "UpperLeg_RF")
+		if( selectedPartName == "UpperLeg_R" || selectedPartName == "UpperLeg_RF")
 		{
 			SelectBodyPart.texture = RightUpperLegBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -945,7 +945,7 @@ public class TouchOrbit2 : MonoBehaviour
 		
 		// Lower legs, lower arms and toes bend only about one axis, so only the up/down joystick
 		// is shown for them.
-		if( @string == "LowerLeg_R" || @string == "LowerLeg_RF")
+		if( selectedPartName == "LowerLeg_R" || selectedPartName == "LowerLeg_RF")
 		{
 			SelectBodyPart.texture = RightLowerLegBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -957,7 +957,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "Foot_R" || @string == "Foot_RF")
+		if( selectedPartName == "Foot_R" || selectedPartName == "Foot_RF")
 		{
 			SelectBodyPart.texture = RightFootBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -969,7 +969,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "Toe_R" || @string == "Toe_RF")
+		if( selectedPartName == "Toe_R" || selectedPartName == "Toe_RF")
 		{
 			SelectBodyPart.texture = RightBallFootBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -982,7 +982,7 @@ public class TouchOrbit2 : MonoBehaviour
 		}
 
 		
-		if( @string == "UpperLeg_L" || @string == "UpperLeg_LF")
+		if( selectedPartName == "UpperLeg_L" || selectedPartName == "UpperLeg_LF")
 		{
 			SelectBodyPart.texture = LeftUpperLegBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -994,7 +994,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "LowerLeg_L" || @string == "LowerLeg_LF")
+		if( selectedPartName == "LowerLeg_L" || selectedPartName == "LowerLeg_LF")
 		{
 			SelectBodyPart.texture = LeftLowerLegBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -1006,7 +1006,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "Foot_L" || @string == "Foot_LF")
+		if( selectedPartName == "Foot_L" || selectedPartName == "Foot_LF")
 		{
 			SelectBodyPart.texture = LeftFootBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1018,7 +1018,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "Toe_L" || @string == "Toe_LF")
+		if( selectedPartName == "Toe_L" || selectedPartName == "Toe_LF")
 		{
 			SelectBodyPart.texture = LeftBallFootBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -1030,7 +1030,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "Abs" || @string == "AbsF")
+		if( selectedPartName == "Abs" || selectedPartName == "AbsF")
 		{
 			SelectBodyPart.texture = AbsBodyPartIcon;
  			LeftAndRightJoyGUI.enabled = true;
@@ -1042,7 +1042,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "AbsUpper" || @string == "AbsUpperF")
+		if( selectedPartName == "AbsUpper" || selectedPartName == "AbsUpperF")
 		{
 			SelectBodyPart.texture = ChestBodyPartIcon;
  			LeftAndRightJoyGUI.enabled = true;
@@ -1056,7 +1056,7 @@ public class TouchOrbit2 : MonoBehaviour
 		
 		// Collars have no twist. The left/right and up/down joysticks rotate them through their
 		// separate collar transforms.
-		if( @string == "Collar_L" || @string == "Collar_LF")
+		if( selectedPartName == "Collar_L" || selectedPartName == "Collar_LF")
 		{
 			SelectBodyPart.texture = LeftCollarBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1068,7 +1068,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "UpperArm_L" || @string == "UpperArm_LF")
+		if( selectedPartName == "UpperArm_L" || selectedPartName == "UpperArm_LF")
 		{
 			SelectBodyPart.texture = LeftUpperArmBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1080,7 +1080,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "LowerArm_L" || @string == "LowerArm_LF")
+		if( selectedPartName == "LowerArm_L" || selectedPartName == "LowerArm_LF")
 		{
 			SelectBodyPart.texture = LeftLowerArmBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -1092,7 +1092,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "Hand_L" || @string == "Hand_LF")
+		if( selectedPartName == "Hand_L" || selectedPartName == "Hand_LF")
 		{
 			SelectBodyPart.texture = LeftHandBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1104,7 +1104,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandIndex1_L" || @string == "HandIndex1_LF")
+		if( selectedPartName == "HandIndex1_L" || selectedPartName == "HandIndex1_LF")
 		{
 			SelectBodyPart.texture = LeftFingerIndexBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1116,7 +1116,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandMiddle1_L" || @string == "HandMiddle1_LF")
+		if( selectedPartName == "HandMiddle1_L" || selectedPartName == "HandMiddle1_LF")
 		{
 			SelectBodyPart.texture = LeftFingerMiddleBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1128,7 +1128,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandRing1_L" || @string == "HandRing1_LF")
+		if( selectedPartName == "HandRing1_L" || selectedPartName == "HandRing1_LF")
 		{
 			SelectBodyPart.texture = LeftFingerRingBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1140,7 +1140,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandPinky1_L" || @string == "HandPinky1_LF")
+		if( selectedPartName == "HandPinky1_L" || selectedPartName == "HandPinky1_LF")
 		{
 			SelectBodyPart.texture = LeftFingerPinkyBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1152,7 +1152,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandThumb1_L" || @string == "HandThumb1_LF")
+		if( selectedPartName == "HandThumb1_L" || selectedPartName == "HandThumb1_LF")
 		{
 			SelectBodyPart.texture = LeftFingerThumbBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1164,7 +1164,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "Collar_R" || @string == "Collar_RF")
+		if( selectedPartName == "Collar_R" || selectedPartName == "Collar_RF")
 		{
 			SelectBodyPart.texture = RightCollarBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1176,7 +1176,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "UpperArm_R" || @string == "UpperArm_RF")
+		if( selectedPartName == "UpperArm_R" || selectedPartName == "UpperArm_RF")
 		{
 			SelectBodyPart.texture = RightUpperArmdBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1188,7 +1188,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "LowerArm_R" || @string == "LowerArm_RF")
+		if( selectedPartName == "LowerArm_R" || selectedPartName == "LowerArm_RF")
 		{
 			SelectBodyPart.texture = RightLowerArmBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = false;
@@ -1200,7 +1200,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = false;
 		}
 		
-		if( @string == "Hand_R" || @string == "Hand_RF")
+		if( selectedPartName == "Hand_R" || selectedPartName == "Hand_RF")
 		{
 			SelectBodyPart.texture = RightHandBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1212,7 +1212,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandIndex1_R" || @string == "HandIndex1_RF")
+		if( selectedPartName == "HandIndex1_R" || selectedPartName == "HandIndex1_RF")
 		{
 			SelectBodyPart.texture = RightFingerIndexBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1224,7 +1224,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandMiddle1_R" || @string == "HandMiddle1_RF")
+		if( selectedPartName == "HandMiddle1_R" || selectedPartName == "HandMiddle1_RF")
 		{
 			SelectBodyPart.texture = RightFingerMiddleBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1236,7 +1236,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandRing1_R" || @string == "HandRing1_RF")
+		if( selectedPartName == "HandRing1_R" || selectedPartName == "HandRing1_RF")
 		{
 			SelectBodyPart.texture = RightFingerRingBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1248,7 +1248,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandPinky1_R" || @string == "HandPinky1_RF")
+		if( selectedPartName == "HandPinky1_R" || selectedPartName == "HandPinky1_RF")
 		{
 			SelectBodyPart.texture = RightFingerPinkyBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1260,7 +1260,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "HandThumb1_R" || @string == "HandThumb1_RF")
+		if( selectedPartName == "HandThumb1_R" || selectedPartName == "HandThumb1_RF")
 		{
 			SelectBodyPart.texture = RightFingerThumbBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1272,7 +1272,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "Neck" || @string == "NeckF")
+		if( selectedPartName == "Neck" || selectedPartName == "NeckF")
 		{
 			SelectBodyPart.texture = NeckBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
@@ -1284,7 +1284,7 @@ public class TouchOrbit2 : MonoBehaviour
 			TwistLeftAndRightJoy.enabled = true;
 		}
 		
-		if( @string == "Head" || @string == "HeadF")
+		if( selectedPartName == "Head" || selectedPartName == "HeadF")
 		{
 			SelectBodyPart.texture = HeadBodyPartIcon;
 			LeftAndRightJoyGUI.enabled = true;
