@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using MonoBehaviourSpace;
-using Object = System.Object;
 
 [System.Serializable]
 public class BasicShapes : MonoBehaviour

@@ -1,10 +1,5 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using Component = UnityEngine.Component;
-using Mathf = UnityEngine.Mathf;
-using ResolveEventArgs = System.ResolveEventArgs;
-using Transform = UnityEngine.Transform;
 
 namespace MonoBehaviourSpace
 {

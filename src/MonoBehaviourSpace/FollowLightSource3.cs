@@ -1,9 +1,5 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using Component = UnityEngine.Component;
-using ResolveEventArgs = System.ResolveEventArgs;
-using Transform = UnityEngine.Transform;
 
 namespace MonoBehaviourSpace
 {
