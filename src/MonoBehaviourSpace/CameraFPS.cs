@@ -26,9 +26,9 @@ namespace MonoBehaviourSpace
 
     public virtual void Start()
     {
-      thisTransform = (Transform) GetComponent(typeof(Transform));
+      thisTransform = GetComponent<Transform>();
       // character is null when no CharacterController is attached to this object.
-      character = (CharacterController) GetComponent(typeof(CharacterController));
+      character = GetComponent<CharacterController>();
     }
 
     public virtual void OnEndGame()
