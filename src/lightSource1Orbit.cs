@@ -136,7 +136,7 @@ public class lightSource1Orbit : MonoBehaviour
         vSliderValue = vresetValue;
 		
 		
-		// White is restored on the next pass, when line 290 runs again.
+		// White is restored on the next pass, when the colour is set from the sliders again.
 		if (GUI.Button(new Rect(Screen.width * 0.03f, Screen.width * 0.44f, Screen.width * 0.2f, Screen.width * 0.15f), "Reset\nColor"))
 		{
 			vSliderColorValueR = vresetColorValue;

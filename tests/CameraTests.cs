@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 4 to 6: orbit, pan and zoom, the two locks, the bull's-eye.
+/// Orbit, pan and zoom, the two locks, the bull's-eye.
 /// </summary>
 public class CameraTests : SceneTest
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 10 to 13 and 15: the figure switch, body shapes, drawing styles, guides, menus and help.
+/// The figure switch, body shapes, drawing styles, guides, menus and help.
 /// </summary>
 public class FigureTests : SceneTest
 {

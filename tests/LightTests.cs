@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Job 14: editing a light.
+/// Editing a light.
 /// </summary>
 public class LightTests : SceneTest
 {

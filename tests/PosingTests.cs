@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 3 and 7: the start, selecting a part, posing a joint, resetting the pose.
+/// The start, selecting a part, posing a joint, resetting the pose.
 /// </summary>
 public class PosingTests : SceneTest
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 8 and 9: saving a pose to a slot and loading it back.
+/// Saving a pose to a slot and loading it back.
 /// </summary>
 public class SaveLoadTests : SceneTest
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 16 to 18: the screenshot, the perspective slider, quitting.
+/// The screenshot, the perspective slider, quitting.
 /// </summary>
 public class ToolTests : SceneTest
 {
