@@ -116,7 +116,7 @@ public class TouchOrbit2 : MonoBehaviour
 	private	float	lastDist;
 	private	float	curDist;
 	/// <summary>
-	/// This value is not read anywhere in the code shown here.
+	/// Nothing reads this value.
 	/// </summary>
 	private	float	minPinchDistance = 20;
 	

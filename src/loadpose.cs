@@ -170,7 +170,7 @@ public Transform female_FootBall_R_transform;
 
 
 /// <summary>
-/// Not set or read in this file.
+/// Nothing sets or reads this.
 /// </summary>
 private Quaternion female_Foot_R_defRot;
 
