@@ -85,14 +85,6 @@ public class WhatToMove : MonoBehaviour
     public GUITexture cubeGuideMusclesIcon;
 
     /// <summary>
-    /// Unity creates MonoBehaviour instances itself, so this constructor does no setup. All sizing
-    /// happens in Main.
-    /// </summary>
-    public WhatToMove()
-    {
-    }
-
-    /// <summary>
     /// Gives every icon a size proportional to the width Screen reports at the time of the call. If
     /// the width changes later, the icons keep their old size until this method runs again. Each
     /// field must be assigned. A field that is unassigned or destroyed throws on its first use, and

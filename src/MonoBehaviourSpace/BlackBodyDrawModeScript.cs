@@ -63,10 +63,6 @@ namespace MonoBehaviourSpace
     public TurnOffMenusScript MenuMaster;
     public bool IsUp;
 
-    public BlackBodyDrawModeScript()
-    {
-    }
-
     /// <summary>
     /// Acts only on the first frame of a single-finger touch that lands on this object's
     /// GUITexture; two-finger touches are ignored so they cannot toggle modes.

@@ -69,10 +69,6 @@ namespace MonoBehaviourSpace
     public SkinnedMeshRenderer SkinnedMeshMaleSkeletonObjectWood;
     public SkinnedMeshRenderer SkinnedMeshFemaleSkeletonObjectWood;
 
-    public BlackBodyModeScript()
-    {
-    }
-
     public virtual void Update()
     {
       if (Input.touchCount == 1)

@@ -12,10 +12,6 @@ namespace MonoBehaviourSpace
     public TouchOrbit2 orbitscript;
     public bool IsUp;
 
-    public CameraZoomLock()
-    {
-    }
-
     public virtual void Update()
     {
       if (Input.touchCount == 1)

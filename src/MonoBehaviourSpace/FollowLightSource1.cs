@@ -8,10 +8,6 @@ namespace MonoBehaviourSpace
   {
     public Transform target;
 
-    public FollowLightSource1()
-    {
-    }
-
     public virtual void Update()
     {
       transform.LookAt(target);

@@ -13,10 +13,6 @@ namespace MonoBehaviourSpace
     public Texture gestureOffTexture;
     public bool IsUp;
 
-    public Gesture()
-    {
-    }
-
     public virtual void Update()
     {
       if (Input.touchCount == 1)

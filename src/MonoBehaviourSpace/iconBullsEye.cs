@@ -6,10 +6,6 @@ namespace MonoBehaviourSpace
   [System.Serializable]
   public class iconBullsEye : MonoBehaviour
   {
-    public iconBullsEye()
-    {
-    }
-
     public virtual void Update()
     {
       if (Input.touchCount == 1)
